@@ -4,27 +4,23 @@ namespace CodeReward11
     {
 
         public string GetName() {
-            return name;
+            return heroName;
         }
 
         // Return health for testing purposes
         public int GetHealth() {
-            return health;
+            return heroHealth;
         }
 
         public void TakeDamage(int damageAmount) {
             // Health is clamped at zero, so 5 health taking 8 damage leaves 0, not -3.
-            int healthAfterDamage = health - damageAmount;
-            health = healthAfterDamage < 0 ? 0 : healthAfterDamage;
+            int healthAfterDamage = heroHealth - damageAmount;
+            heroHealth = healthAfterDamage < 0 ? 0 : healthAfterDamage;
         }
 
         public void Heal(int healAmount) {
             // Healing has no upper cap in this method.
-            health = health + healAmount;
-        }
-
-        public int DealDamage() {
-            return swordDamage;
+            heroHealth = heroHealth + healAmount;
         }
     }
 }

@@ -7,10 +7,5 @@ namespace CodeReward11
             return isFull;
         }
 
-        public string DispenseLoot() {
-            // An empty box yields an empty string, not null; dispensing never clears isFull.
-            return isFull ? thingZenTookFromTheLootBox : "";
-        }
-
     }
 }

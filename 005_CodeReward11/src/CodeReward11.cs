@@ -2,7 +2,7 @@ using System;
 
 namespace CodeReward11
 {
-    class Die
+    partial class Die
     {
         int numberOfSides;
         int sideUp;
@@ -34,18 +34,6 @@ namespace CodeReward11
 
         }//end single arg constructor
 
-        public int GetNumberOfSides()
-        {
-            return numberOfSides;
-
-        }//end GetNumberOfSides
-
-        public int GetSideUp()
-        {
-            return sideUp;
-
-        }//end GetSideUp
-
         public void Roll()
         {
             Random rnd = new Random();
@@ -56,7 +44,7 @@ namespace CodeReward11
 
     }//end Die class
 
-    class Hero
+    partial class Hero
     {
         string heroName;
         int heroHealth;
@@ -89,32 +77,6 @@ namespace CodeReward11
 
         }//end two arg constructor
 
-        public string GetName()
-        {
-            return heroName;
-
-        }//end GetName
-
-        public int GetHealth()
-        {
-            return heroHealth;
-
-        }//end GetHealth
-
-        public void TakeDamage(int damageAmount)
-        {
-            // Health is not clamped, so it can go negative; callers test for <= 0 rather than ==
-            // 0.
-            heroHealth = heroHealth - damageAmount;
-
-        }//end TakeDamage
-
-        public void Heal(int healAmount)
-        {
-            heroHealth= heroHealth + healAmount;
-
-        }//end Heal
-
         public int DealDamage()
         {//deals a random amount of damage between 8 and 20.
             
@@ -126,7 +88,7 @@ namespace CodeReward11
         }//end DealDamage
     }//end Hero Class
 
-    class LootBox
+    partial class LootBox
     {
         string loot;
         bool isFull;
@@ -167,12 +129,6 @@ namespace CodeReward11
                 loot = "a scorching sword of pure flame";
 
         }//end default constructor
-
-        public bool GetIsFull()
-        {
-            return isFull;
-
-        }//end GetIsFull
 
         public string DispenseLoot()
         {
