@@ -7,23 +7,23 @@ namespace CodeReward6
     {
         static void Main(string[] args)
         {
-            int L, N, NT, M;
+            int die1, die2, max, sides;
             Random r = new Random();
             Console.WriteLine("Welcome to the amazing Max Roll program!");
             Console.WriteLine();
             Console.Write("How many sides are on your two dice: ");
-            // int.Parse throws on non-numeric input; M below 1 makes Next throw.
-            M = int.Parse(Console.ReadLine());
-            // Random.Next's upper bound is exclusive, so M + 1 lets the die reach M; for M = 6
+            // int.Parse throws on non-numeric input; sides below 0 makes Next throw.
+            sides = int.Parse(Console.ReadLine());
+            // Random.Next's upper bound is exclusive, so sides + 1 lets the die reach sides; for sides = 6
             // values run 1 to 6.
-            L = r.Next(1, (M + 1));
-            N = r.Next(1, (M + 1));
+            die1 = r.Next(1, (sides + 1));
+            die2 = r.Next(1, (sides + 1));
             Console.WriteLine("------------");
-            Console.WriteLine("Die 1 value: " + L);
-            Console.WriteLine("Die 2 value: " + N);
+            Console.WriteLine("Die 1 value: " + die1);
+            Console.WriteLine("Die 2 value: " + die2);
             Console.WriteLine("------------");
-            NT = Math.Max(L, N);
-            Console.WriteLine("The maximum of these two dice is: " + NT);
+            max = Math.Max(die1, die2);
+            Console.WriteLine("The maximum of these two dice is: " + max);
 
 
 
